@@ -664,7 +664,8 @@ namespace gmousegui
 
         private void MainForm_Resize(object sender, EventArgs e)
         {
-            if (this.WindowState == FormWindowState.Minimized)
+            // settingsTabPages is null while InitializeComponent runs, before the tabs are remembered.
+            if (this.WindowState == FormWindowState.Minimized && settingsTabPages != null)
             {
                 // The app lives in the tray, so minimising hides the window. It also folds the
                 // advanced tabs away, so they need the logo double-click again.
@@ -735,7 +736,7 @@ namespace gmousegui
 
         private void linkLabelWeb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            linkLabelInternalSettings.LinkVisited = true;
+            ((LinkLabel)sender).LinkVisited = true;
 
             // Navigate to a URL.
             System.Diagnostics.Process.Start(e.Link.LinkData as string);
