@@ -44,6 +44,7 @@ namespace System.ServiceProcess
         {
             get
             {
+                // Throws, as DisplayName does, for a service that is not installed.
                 string name = DisplayName;
                 if (Process.GetProcessesByName(serviceName).Any())
                     return ServiceControllerStatus.Running;
