@@ -2,7 +2,6 @@
 // and prints each control code that ServiceController.ExecuteCommand hands it.
 using System;
 using System.IO;
-using System.Text;
 using System.Threading;
 using Microsoft.Win32;
 
@@ -21,30 +20,20 @@ namespace gmousegui.Stubs
             service.SetValue("DisplayName", "Telbedex Gesture Technology Driver");
             service.Flush();
 
-            // Codes written before the start are old orders, so reading begins at the end.
+            // Codes written before the start are old orders, so reading begins after them.
             string path = Path.Combine(Path.GetTempPath(), "gmouseservice2.control");
-            long position = File.Exists(path) ? new FileInfo(path).Length : 0;
+            int read = File.Exists(path) ? File.ReadAllLines(path).Length : 0;
             Console.WriteLine("gmouseservice2: running, reading " + path);
 
             while (true)
             {
-                if (File.Exists(path) && new FileInfo(path).Length > position)
+                string[] lines = File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+                for (; read < lines.Length; ++read)
                 {
-                    byte[] bytes = File.ReadAllBytes(path);
-                    // Only whole lines are taken; a line still being written waits for the next turn.
-                    int end = Array.LastIndexOf(bytes, (byte)'\n') + 1;
-                    if (end > position)
-                    {
-                        string text = Encoding.ASCII.GetString(bytes, (int)position, end - (int)position);
-                        foreach (string line in text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
-                        {
-                            if (line == RESTART_TOUCHAPP.ToString())
-                                Console.WriteLine("gmouseservice2: control code " + line + " received: reload settings");
-                            else
-                                Console.WriteLine("gmouseservice2: control code " + line + " received");
-                        }
-                        position = end;
-                    }
+                    if (lines[read] == RESTART_TOUCHAPP.ToString())
+                        Console.WriteLine("gmouseservice2: control code " + lines[read] + " received: reload settings");
+                    else
+                        Console.WriteLine("gmouseservice2: control code " + lines[read] + " received");
                 }
                 Thread.Sleep(200);
             }

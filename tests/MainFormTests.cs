@@ -131,6 +131,17 @@ namespace gmousegui.Tests
         }
 
         /// <summary>
+        /// Starts as Start does, with every setting stored as other than its default.
+        /// </summary>
+        private static MainForm StartChanged(params object[] values)
+        {
+            List<object> all = new List<object>(values);
+            foreach (var setting in settings)
+                all.AddRange(new object[] { setting.name, Changed(setting.control, setting.value) });
+            return Start(all.ToArray());
+        }
+
+        /// <summary>
         /// Records the driver service as installed, where the stand-in records it.
         /// </summary>
         private static void Install()
@@ -224,10 +235,7 @@ namespace gmousegui.Tests
         [Fact]
         public void StartLoadsEverySettingOrItsDefault()
         {
-            List<object> values = new List<object> { "enabled", 0 };
-            foreach (var setting in settings)
-                values.AddRange(new object[] { setting.name, Changed(setting.control, setting.value) });
-            MainForm form = Start(values.ToArray());
+            MainForm form = StartChanged("enabled", 0);
 
             foreach (var setting in settings)
                 Assert.Equal(Changed(setting.control, setting.value), Shown(form, setting.control));
@@ -493,10 +501,7 @@ namespace gmousegui.Tests
         [Fact]
         public void ResetToDefaultsShowsTheDefaultsWithoutStoringThem()
         {
-            List<object> values = new List<object> { "return_cursor_to_centre", 1, "return_cursor_to_border", 0 };
-            foreach (var setting in settings)
-                values.AddRange(new object[] { setting.name, Changed(setting.control, setting.value) });
-            MainForm form = Start(values.ToArray());
+            MainForm form = StartChanged("return_cursor_to_centre", 1, "return_cursor_to_border", 0);
 
             Call(form, "buttonResetToDefaults_Click");
 
