@@ -179,6 +179,7 @@ namespace gmousegui
 
             // Checked in order connected, running, installed, not installed. With native touch
             // off, a connected mouse still shows as "Running" at best.
+            System.Drawing.Icon oldIcon = notifyIcon.Icon;
             if (mouse_connected && touch_support_enabled)
             {
                 textBoxDriverStatus.Text = "Connected";
@@ -199,6 +200,10 @@ namespace gmousegui
                 textBoxDriverStatus.Text = "Not Installed";
                 notifyIcon.Icon = new System.Drawing.Icon(Properties.Resources.NotInstalledIcon, 16, 16);
             }
+
+            // The icon replaced each tick is released, or its handle stays until finalisation.
+            if (oldIcon != null)
+                oldIcon.Dispose();
         }
 
         private void UpdateEnableMenu()
@@ -526,6 +531,8 @@ namespace gmousegui
                     Registry.SetValue(keyname, "logging", 0, RegistryValueKind.DWord);
                 }
 
+                Registry.SetValue(keyname, "enabled", touch_support_enabled ? 1 : 0, RegistryValueKind.DWord);
+
                 // Apply is disabled only after every write has succeeded.
                 EnableApplyButton(false);
 
@@ -600,6 +607,10 @@ namespace gmousegui
             {
                 MessageBox.Show("Unable to restart the Telbedex Gesture Technology Driver\n" + e.Message);
                 return false;
+            }
+            finally
+            {
+                sc.Close();
             }
 
             return true;
@@ -817,12 +828,12 @@ namespace gmousegui
             checkBoxUseSocket.Checked = false;
             checkBoxLogToFile.Checked = false;
 
-            // SaveSettings does not write "enabled", so this changes only the in-memory flag and
-            // the menu text.
+            // Like the other defaults, "enabled" reaches the registry only when SaveSettings runs.
             touch_support_enabled = true;
             UpdateEnableMenu();
 
-            advancedSettingsDisplayed = false;
+            // Resetting leaves the pages as they are, and the guard follows them.
+            advancedSettingsDisplayed = tabControl.TabPages.Count > 1;
 
             // Defaults are only shown in the form. Nothing reaches the registry until Apply is
             // pressed.

@@ -412,6 +412,11 @@ namespace gmousegui.Tests
             Assert.Equal(6, tabs.TabPages.Count);
             Assert.True(Get<Button>(form, "buttonResetToDefaults").Visible);
             Assert.True(Get<Button>(form, "buttonApply").Visible);
+
+            // Resetting leaves the pages shown. Mono ignores a page added twice, where Windows
+            // shows it twice, so the guard against that is what is checked.
+            Call(form, "buttonResetToDefaults_Click");
+            Assert.True(Get<bool>(form, "advancedSettingsDisplayed"));
             End(form);
         }
 
