@@ -37,7 +37,7 @@ namespace gmousegui
         private const int BOTTOM_BORDER_DEFAULT = 80;
         private const int LEFT_BORDER_DEFAULT = 100;
         private const int RIGHT_BORDER_DEFAULT = 80;
-        private const int BORDER_MARGIN_DEAULT = 80;
+        private const int BORDER_MARGIN_DEFAULT = 80;
         private const int MULTIPLE_FLICK_TIME_DEFAULT = 10000;
         private const int MULTIPLE_FLICK_THRESHOLD_DEFAULT = 450;
         private const int FLICK_BOOST_THRESHOLD_DEFAULT = 20;
@@ -271,7 +271,7 @@ namespace gmousegui
                 textBoxLeftBorder.Text = value.ToString();
                 value = (int)Registry.GetValue(keyname, "right_border", RIGHT_BORDER_DEFAULT);
                 textBoxRightBorder.Text = value.ToString();
-                value = (int)Registry.GetValue(keyname, "reposition_margin", BORDER_MARGIN_DEAULT);
+                value = (int)Registry.GetValue(keyname, "reposition_margin", BORDER_MARGIN_DEFAULT);
                 textBoxExtraMargin.Text = value.ToString();
 
                 value = (int)Registry.GetValue(keyname, "multiple_flick_time", MULTIPLE_FLICK_TIME_DEFAULT);
@@ -802,7 +802,7 @@ namespace gmousegui
             textBoxBottomBorder.Text = (BOTTOM_BORDER_DEFAULT).ToString();
             textBoxLeftBorder.Text = (LEFT_BORDER_DEFAULT).ToString();
             textBoxRightBorder.Text = (RIGHT_BORDER_DEFAULT).ToString();
-            textBoxExtraMargin.Text = (BORDER_MARGIN_DEAULT).ToString();
+            textBoxExtraMargin.Text = (BORDER_MARGIN_DEFAULT).ToString();
 
             textBoxMultipleFlickTime.Text = (MULTIPLE_FLICK_TIME_DEFAULT).ToString();
             textBoxMultipleFlickThreshold.Text = (MULTIPLE_FLICK_THRESHOLD_DEFAULT).ToString();
