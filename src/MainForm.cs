@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Linq;
 using gmousegui.Properties;
 using System.Threading;
-using System.Text;
 using System.IO;
 using System.Reflection;
 
@@ -357,22 +356,10 @@ namespace gmousegui
 
             labelVersionNumber.Text = "v" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-            // throwOnInvalidBytes makes a malformed string, such as a lone surrogate, throw
-            // instead of being silently replaced. A well-formed string comes back unchanged.
-            UTF8Encoding encoding = new UTF8Encoding(false, true);
-
-            byte[] encodedBytes;
-            string decoded;
-
-            encodedBytes = encoding.GetBytes(CONFIG_URL);
-            decoded = encoding.GetString(encodedBytes);
             // Links[0] is the single link created by the LinkArea in the designer.
             // linkLabelWeb_LinkClicked opens whatever is stored here.
-            linkLabelInternalSettings.Links[0].LinkData = decoded;
-
-            encodedBytes = encoding.GetBytes(STYLUS_HELP_URL);
-            decoded = encoding.GetString(encodedBytes);
-            linkLabelReplaceStylus.Links[0].LinkData = decoded;
+            linkLabelInternalSettings.Links[0].LinkData = CONFIG_URL;
+            linkLabelReplaceStylus.Links[0].LinkData = STYLUS_HELP_URL;
         }
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
