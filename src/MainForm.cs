@@ -81,7 +81,7 @@ namespace gmousegui
         /// </summary>
         private const int MAX_STYLUS_ACTIVATIONS = 120000;
 
-        private string comment_string = "It's time to update your stylus tip. For optimum performance replace your stylus tip now. ";
+        private string stylus_replace_warning = "It's time to update your stylus tip. For optimum performance replace your stylus tip now. ";
 
         /// <summary>
         /// Set by the exit menu item and by a failed settings load. Otherwise closing only hides
@@ -690,7 +690,7 @@ namespace gmousegui
             if (tip_count >= MAX_STYLUS_ACTIVATIONS)
             {
                 //after MAX_STYLUS_ACTIVATIONS switches, the stylus tip becomes worn out and causes problems with native touch. we'll suggest a new stylus to the user
-                labelStylusReplaceWarning.Text = comment_string;
+                labelStylusReplaceWarning.Text = stylus_replace_warning;
                 System.Drawing.Font boldFont = new System.Drawing.Font(labelStylusReplaceWarning.Font, (System.Drawing.FontStyle.Bold));
                 labelStylusReplaceWarning.Font = boldFont;
                 linkLabelReplaceStylus.Visible = true;
